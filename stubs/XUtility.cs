@@ -1,0 +1,29 @@
+// Stand-in for SGP.XUtility, the runtime library of the Baltie tool: only the members that src/1.cs calls.
+using System;
+
+namespace SGP.XUtility
+{
+	public class XThreadAbortException : Exception
+	{
+	}
+
+	public static class XConsoleUtility
+	{
+		public static void Write(string text, object[] args)
+		{
+			Console.Write(text, args);
+		}
+
+		public static void WaitForKey()
+		{
+			if (Console.IsInputRedirected)
+			{
+				Console.Read();
+			}
+			else
+			{
+				Console.ReadKey(true);
+			}
+		}
+	}
+}
