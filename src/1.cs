@@ -48,30 +48,30 @@ namespace BaltieProject
 
 		public void MainThread()
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
+			int smallest = 0;
+			int largest = 0;
+			int number = 0;
 			bool first = true;
 			do
 			{
 				XConsoleUtility.Write("Zadej číslo: ", new object[] { });
-				num3 = Convert.ToInt32(Console.ReadLine());
-				if (num3 == 0)
+				number = Convert.ToInt32(Console.ReadLine());
+				if (number == 0)
 				{
 					break;
 				}
-				if (first || num2 < num3)
+				if (first || largest < number)
 				{
-					num2 = num3;
+					largest = number;
 				}
-				if (first || num > num3)
+				if (first || smallest > number)
 				{
-					num = num3;
+					smallest = number;
 				}
 				first = false;
-			} while (num3 != 0);
-			Console.WriteLine("Nejmenší číslo je: " + num + ".");
-			Console.WriteLine("Největší číslo je: " + num2 + ".");
+			} while (number != 0);
+			Console.WriteLine("Nejmenší číslo je: " + smallest + ".");
+			Console.WriteLine("Největší číslo je: " + largest + ".");
 			XConsoleUtility.WaitForKey();
 		}
 	}
