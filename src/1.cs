@@ -54,7 +54,7 @@ namespace BaltieProject
 			bool first = true;
 			do
 			{
-				XConsoleUtility.Write("Zadej číslo: ", new object[] { });
+				XConsoleUtility.Write("Zadej číslo: ");
 				number = Convert.ToInt32(Console.ReadLine());
 				if (number == 0)
 				{

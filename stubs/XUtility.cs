@@ -9,7 +9,7 @@ namespace SGP.XUtility
 
 	public static class XConsoleUtility
 	{
-		public static void Write(string text, object[] args)
+		public static void Write(string text, params object[] args)
 		{
 			Console.Write(text, args);
 		}
