@@ -1,4 +1,4 @@
-// Stand-in for SGP.XUtility, the runtime library of the Baltie tool: only the members that src/1.cs calls.
+// Stand-in for SGP.XUtility, the runtime library of the Baltie tool: only the members that src/BaltieConsole.cs calls.
 using System;
 
 namespace SGP.XUtility
